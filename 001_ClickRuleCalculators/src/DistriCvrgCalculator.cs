@@ -14,11 +14,10 @@ namespace ClickRuleCalculators
 		{
 			_room = room;
 			_sourceReceiverProp = sourceAndReceiverProp;
-			// Calculate is not run here, so all results stay zero until a setter or a room change
-			// triggers it.
 			RmLength = room.Length;
 			RmWidth = room.Width;
 			RmHeight = room.Height;
+			Calculate();
 
 			_room.DimensionChanged += Room_DimensionChanged;
 

@@ -255,9 +255,8 @@ namespace ClickRuleCalculators
         private void nud_distance_ValueChanged(object sender, EventArgs e)
         {
             ControlSetting.SetNudIncrement(new NumericUpDown[] { sender as NumericUpDown });
-            // This uses the last computed distance, so it also updates when the field was set from
-            // code.
-            lb_distanceFt.Text = Math.Round(distance * m2ft, nud_distance.DecimalPlaces).ToString() + " ft";
+            // This uses the field's value, so it also updates when the field was set from code.
+            lb_distanceFt.Text = Math.Round((double)nud_distance.Value * m2ft, nud_distance.DecimalPlaces).ToString() + " ft";
 
             if (!(sender as NumericUpDown).Focused)
             {

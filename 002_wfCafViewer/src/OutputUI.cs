@@ -35,7 +35,7 @@ namespace wfCafViewer
                 // how many Loads
                 foreach (var load in output.Loads)
                 {
-                    LoadUI loadUI = new LoadUI(load, whichTest, Instance, this.frm1);
+                    Control loadUI = whichTest.IsCTA2006 ? (Control)new LoadUiCta2006(load, whichTest, Instance, this.frm1) : new LoadUI(load, whichTest, Instance, this.frm1);
 
                     // RowStyles.Add returns the new row's index, so each LoadUI lands in its own
                     // row.

@@ -1,4 +1,5 @@
 using PdfSharp.Drawing;
+using PdfSharp.Fonts;
 using PdfSharp.Pdf;
 using System;
 using System.Collections.Generic;
@@ -28,6 +29,15 @@ namespace wfCafViewer
 
         private const int OffsetContent = LetterWidth / 30;
         private const int WidthContent = LetterWidth - (2 * OffsetContent);
+
+        /// <summary>
+        /// PDFsharp finds no system fonts by itself on every platform, so it is given a resolver
+        /// once, before any report draws text.
+        /// </summary>
+        static ReportGenerator()
+        {
+            GlobalFontSettings.FontResolver = new PdfSharp.Snippets.Font.FailsafeFontResolver();
+        }
 
         internal static void Generate(string filePath, Amplifier amp)
         {
@@ -102,7 +112,7 @@ namespace wfCafViewer
             image = XImage.FromStream(memoryStream);
             gfx.DrawImage(image, 467, 120, image.PointWidth / 2, image.PointHeight / 2);
 
-            XFont font = new XFont(fontName, 10, XFontStyle.Italic);
+            XFont font = new XFont(fontName, 10, XFontStyleEx.Italic);
             gfx.DrawString("Proud Supporter of:", font, XBrushes.Black, 520, 40, XStringFormats.Center);
 
             font = new XFont(fontName, 8);

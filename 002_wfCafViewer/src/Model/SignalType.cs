@@ -1,0 +1,12 @@
+namespace wfCafViewer.Model
+{
+    public enum SignalType
+    {
+        Tone,
+        Burst,
+        Noise,
+        Grow,
+        Test,
+        Idle
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace wfCafViewer.Model
+{
+    public class Tester
+    {
+        public DateTime TestDate { get; set; }
+    }
+}
