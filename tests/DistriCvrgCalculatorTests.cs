@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 using ClickRuleCalculators;
 using ClickRuleCalculators.Interface;
 using Xunit;
@@ -42,7 +43,12 @@ namespace Tests
             Assert.Equal("2", calc.TotalSpk);
             Assert.Equal("10.9", calc.Di);
 
+            // Bound result texts refresh with each recalculation.
+            Label total = new Label { BindingContext = new BindingContext() };
+            total.DataBindings.Add("Text", new BindingSource { DataSource = calc }, "TotalSpk");
+            Assert.Equal("2", total.Text);
             room.Change(40);
+            Assert.Equal("3", total.Text);
             Assert.Equal("40 ft", calc.RmLengthText);
             Assert.Equal("#Rows = 3", calc.RowsAlongLength);
             Assert.Equal("7.0", calc.OffsetAlongLength);

@@ -2,8 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using ClickRuleCalculators;
+using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
 using wfCafViewer;
 using wfCafViewer.Model;
@@ -158,7 +161,13 @@ namespace Tests
             ReportGenerator.Generate(pdf, form.amp);
 
             // Group A (two tests) and the ungrouped mono test; the ordinary test is left out.
-            Assert.Equal(2, PdfReader.Open(pdf, PdfDocumentOpenMode.Import).PageCount);
+            PdfDocument report = PdfReader.Open(pdf, PdfDocumentOpenMode.Import);
+            Assert.Equal(2, report.PageCount);
+
+            // Both tests of group A have a report 1 load, so row 1 shows each with its own power.
+            string page = Encoding.ASCII.GetString(report.Pages[0].Contents.CreateSingleContent().Stream.UnfilteredValue);
+            Assert.Equal(2, Regex.Matches(page, @"\(Bridged\) Tj").Count);
+            Assert.Contains("(200) Tj", page);
         }
 
         [Fact]

@@ -91,7 +91,8 @@ namespace ClickRuleCalculators
 			_rowsAlongWidth = (int)(RmWidth / _spacingOfSelectedDensity);
 			_offsetAlongWidth = (RmWidth - _spacingOfSelectedDensity * (_rowsAlongWidth - 1)) / 2;
 			_totalSpk = _rowsAlongLength * _rowsAlongWidth;
-			OnPropertyChanged();
+			// An empty name tells bindings that every result changed.
+			OnPropertyChanged(string.Empty);
 		}
 
 		internal void TransferSourceReceiverProp()

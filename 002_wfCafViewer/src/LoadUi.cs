@@ -135,14 +135,15 @@ namespace wfCafViewer
 
             voltsInLabel.Text = string.Format("{0:f2}", WhichIn);
             voltsOutLabel.Text = WhichOut.ToString("N1");
-            gainLabel.Text = gain.ToString("N0");
+            // A zero input has no gain, so the cell is left blank.
+            gainLabel.Text = Instance.VoltsIn == 0 ? string.Empty : gain.ToString("N0");
             // Zero prints as "0" rather than "0.0".
             LoadingFactorLabel.Text = Instance.LoadingFactor == 0
               ? "0" : Instance.LoadingFactor.ToString("N1");
             // The reference row is matched by exact double equality. This holds because the
             // double-click handler copies VoltsOut straight into refMaxVoltageOut. Bold is only
             // ever added here, never removed.
-            if (whichOutput.Stimulus == whichTest.refStimulusType && instance.VoltsOut == whichTest.refMaxVoltageOut)
+            if (whichOutput.Stimulus == whichTest.refStimulusType && instance.VoltsOut == whichTest.refMaxVoltageOut && !LoadingFactorLabel.Font.Bold)
             {
                 LoadingFactorLabel.Font = new Font(LoadingFactorLabel.Font, FontStyle.Bold);
             }

@@ -125,12 +125,13 @@ namespace wfCafViewer
 
             voltsInLabel.Text = string.Format("{0:f2}", WhichIn);
             voltsOutLabel.Text = WhichOut.ToString("N1");
-            gainLabel.Text = gain.ToString("N0");
+            // A zero input has no gain, so the cell is left blank.
+            gainLabel.Text = Instance.VoltsIn == 0 ? string.Empty : gain.ToString("N0");
             LoadingFactorLabel.Text = Instance.LoadingFactor == 0
               ? "0" : Instance.LoadingFactor.ToString("N1");
             // Exact double equality works because the double-click handler copies VoltsOut into
             // refMaxVoltageOut unchanged. Bold is never removed.
-            if (whichOutput.Stimulus == whichTest.refStimulusType && instance.VoltsOut == whichTest.refMaxVoltageOut)
+            if (whichOutput.Stimulus == whichTest.refStimulusType && instance.VoltsOut == whichTest.refMaxVoltageOut && !LoadingFactorLabel.Font.Bold)
             {
                 LoadingFactorLabel.Font = new Font(LoadingFactorLabel.Font, FontStyle.Bold);
             }

@@ -281,15 +281,13 @@ namespace wfCafViewer
                 //check first if all tests are missing that report
                 if (groupedLoads.All(x => x.Report != i)) continue;    //skip
                 
-                // Only the first load with this report number is used; only tests whose outputs
-                // contain that load get values.
-                Load load = groupedLoads.Find(x => x.Report == i);
-
                 //add values from each test that contains this load
                 foreach (Test test in groupedTests)
                 {
+                    // Each test gives its own first load with this report number.
+                    Load load = test.Outputs.SelectMany(x => x.Loads).FirstOrDefault(x => x.Report == i);
                     //skip test without this load
-                    if (test.Outputs.All(x => !x.Loads.Contains(load))) continue;
+                    if (load == null) continue;
 
                     // The frequency comes from the output that holds the load.
                     Output output = test.Outputs.Find(x => x.Loads.Contains(load));
