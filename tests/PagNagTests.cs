@@ -26,7 +26,7 @@ namespace Tests
                     tg.Clear(Color.Red);
                 g.Clear(Color.White);
                 drawer.DrawRoomBoundary(g, "");
-                drawer.DrawRoomBoundary(g, "x", "y", FontFamily.GenericSansSerif);
+                drawer.DrawAxisArrows(g, "x", "y", FontFamily.GenericSansSerif);
                 drawer.DrawArrowLineWithString(g, "30 ft", FontFamily.GenericSansSerif, new PointF(0, 5), new PointF(30, 5));
                 drawer.DrawImage(g, talker, new PointF(15, 15));
 

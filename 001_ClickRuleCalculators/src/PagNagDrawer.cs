@@ -31,7 +31,7 @@ namespace ClickRuleCalculators
             MScale = Matrix3.Scale3((ImageRect.Width - XOffset * 2) / _xMax, (ImageRect.Height - YOffset * 2) / _yMax, 1);
             MTrans = Matrix3.Translate3(XOffset, YOffset, 0);
         }
-        public void DrawArrowLineWithString(Graphics ggg, string str, FontFamily fontFamily, PointF pt1, PointF pt2)
+        public void DrawArrowLineWithString(Graphics graphics, string str, FontFamily fontFamily, PointF pt1, PointF pt2)
         {
             using (var pen = new Pen(Color.Gray, 8))
             {
@@ -45,7 +45,7 @@ namespace ClickRuleCalculators
                     // Dash and gap lengths scale with the pen width, giving 8 px dashes and 16 px
                     // gaps.
                     pen.DashPattern = new float[] { 1, 2 };
-                    ggg.DrawLine(pen, PagNagCursorLocation.ImageLocationOfDrawer(pt1, this), PagNagCursorLocation.ImageLocationOfDrawer(pt2, this));
+                    graphics.DrawLine(pen, PagNagCursorLocation.ImageLocationOfDrawer(pt1, this), PagNagCursorLocation.ImageLocationOfDrawer(pt2, this));
                 }
             }
 
@@ -53,25 +53,25 @@ namespace ClickRuleCalculators
             rectCenter = PagNagCursorLocation.ImageLocationOfDrawer(rectCenter, this);
             using (var font = new Font(fontFamily, 26))
             {
-                var size = ggg.MeasureString(str, font);
+                var size = graphics.MeasureString(str, font);
                 // Centres the caption on the arrow midpoint and places it 10 px below it.
                 rectCenter = new PointF(rectCenter.X - size.Width / 2, rectCenter.Y + 10);
                 // The white fill hides the dashed line behind the text so the caption stays
                 // readable.
-                ggg.FillRectangle(Brushes.White, rectCenter.X, rectCenter.Y, size.Width, size.Height);
-                ggg.DrawString(str, font, Brushes.Gray, rectCenter);
+                graphics.FillRectangle(Brushes.White, rectCenter.X, rectCenter.Y, size.Width, size.Height);
+                graphics.DrawString(str, font, Brushes.Gray, rectCenter);
             }
         }
-        public void DrawImage(Graphics ggg, Image image, PointF pt)
+        public void DrawImage(Graphics graphics, Image image, PointF pt)
         {
             var center = PagNagCursorLocation.ImageLocationOfDrawer(pt, this);
             // Shifts by half the image size so the image is centred on pt rather than hanging from
             // it.
             center.X -= image.Width / 2f;
             center.Y -= image.Height / 2f;
-            ggg.DrawImage(image, center.X, center.Y, image.Width, image.Height);
+            graphics.DrawImage(image, center.X, center.Y, image.Width, image.Height);
         }
-        public void DrawRoomBoundary(Graphics ggg, string v)
+        public void DrawRoomBoundary(Graphics graphics, string v)
         {
             // 座標
             var ptN00 = new PointF(0, 0);
@@ -88,13 +88,13 @@ namespace ClickRuleCalculators
             // Draw
             using (var pen = new Pen(Color.LightGray))
             {
-                ggg.DrawLines(pen, pts);
+                graphics.DrawLines(pen, pts);
             }
         }
         /// <summary>
         /// x, y 矢印を左上に描く
         /// </summary>
-        internal void DrawRoomBoundary(Graphics ggg, string xText, string yText, FontFamily fontFamily)
+        internal void DrawAxisArrows(Graphics graphics, string xText, string yText, FontFamily fontFamily)
         {
             // These lengths are in pixels, not model units, so the arrows keep their size whatever
             // the room scale.
@@ -117,24 +117,24 @@ namespace ClickRuleCalculators
                 {
                     pen.CustomEndCap = acap;
 
-                    ggg.DrawLine(pen, ptN00, ptN10);
-                    ggg.DrawLine(pen, ptN01, ptN11);
+                    graphics.DrawLine(pen, ptN00, ptN10);
+                    graphics.DrawLine(pen, ptN01, ptN11);
                 }
             }
 
             using (var font = new Font(fontFamily, 26))
             {
-                var size = ggg.MeasureString(xText, font);
+                var size = graphics.MeasureString(xText, font);
                 // The x caption straddles the midpoint of the x arrow. The white box covers the
                 // line under it.
                 var rectCenter = new PointF(XOffset + (XMax / 2) - size.Width / 2, YOffset - size.Height / 2);
-                ggg.FillRectangle(Brushes.White, rectCenter.X, rectCenter.Y, size.Width, size.Height);
-                ggg.DrawString(xText, font, Brushes.Gray, rectCenter);
+                graphics.FillRectangle(Brushes.White, rectCenter.X, rectCenter.Y, size.Width, size.Height);
+                graphics.DrawString(xText, font, Brushes.Gray, rectCenter);
 
-                size = ggg.MeasureString(yText, font);
+                size = graphics.MeasureString(yText, font);
                 rectCenter = new PointF(XOffset - size.Width / 2, YOffset + (YMax / 2) - size.Height / 2);
-                ggg.FillRectangle(Brushes.White, rectCenter.X, rectCenter.Y, size.Width, size.Height);
-                ggg.DrawString(yText, font, Brushes.Gray, rectCenter);
+                graphics.FillRectangle(Brushes.White, rectCenter.X, rectCenter.Y, size.Width, size.Height);
+                graphics.DrawString(yText, font, Brushes.Gray, rectCenter);
             }
         }
     }
