@@ -192,9 +192,9 @@ namespace wfCafViewer
             column.Format.Alignment = ParagraphAlignment.Right;
             column = table.AddColumn(new Unit(50));
             column.Format.Alignment = ParagraphAlignment.Center;
-            column = table.AddColumn(new Unit(OffsetHeader));
+            column = table.AddColumn(new Unit(40));
             column.Format.Alignment = ParagraphAlignment.Right;
-            column = table.AddColumn(new Unit(OffsetHeader));
+            column = table.AddColumn(new Unit(40));
             column.Format.Alignment = ParagraphAlignment.Right;
             column = table.AddColumn(new Unit(55));
             column.Format.Alignment = ParagraphAlignment.Right;
@@ -323,8 +323,7 @@ namespace wfCafViewer
 
 
             renderer.PrepareDocument();
-            // x = 20 and width 572 equal OffsetContent and WidthContent.
-            renderer.RenderObject(gfx, 20, 240, 572, table);
+            renderer.RenderObject(gfx, OffsetContent, 240, WidthContent, table);
         }
 
         private static void AddParagraph(DocumentRenderer renderer, Section sec, XGraphics gfx, int fontSize, TextFormat format, ParagraphAlignment alignment, int y, string content)
@@ -334,8 +333,7 @@ namespace wfCafViewer
             para.Format.Font.Size = fontSize;
             para.AddFormattedText(content, format);
             renderer.PrepareDocument();
-            // The width here is 532, the same as WidthHeader.
-            renderer.RenderObject(gfx, OffsetHeader, y, LetterWidth - (2 * OffsetHeader), para);
+            renderer.RenderObject(gfx, OffsetHeader, y, WidthHeader, para);
         }
     }
 }
