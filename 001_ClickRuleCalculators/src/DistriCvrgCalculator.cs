@@ -64,7 +64,7 @@ namespace ClickRuleCalculators
 		public void Calculate()
 		{
 
-			_rmArea = (RmLength) * (RmWidth);
+			_rmArea = RmLength * RmWidth;
 			// Ear height is taken as 4.0 ft seated and 5.6 ft standing; a 9 ft ceiling with seated
 			// listeners gives 5.0 ft.
 			_distance = RmHeight - (_isSit ? 4.0 : 5.6);

@@ -15,8 +15,8 @@ namespace ClickRuleCalculators
             int conH = container.Height;
 
             //(5)计算图片长宽比接近窗体尺寸的程度
-            float imgRatio = (float)imgW / (float)imgH;
-            float conRatio = (float)conW / (float)conH;
+            float imgRatio = (float)imgW / imgH;
+            float conRatio = (float)conW / conH;
             // When the picture is relatively wider, its width fills the container and it is
             // centred vertically. Example: container 400x300, picture 800x400 gives scale 0.5,
             // drawn height 200, top offset 50, so cursor (100,150) maps to (200,200).
@@ -55,7 +55,7 @@ namespace ClickRuleCalculators
 
         public static PointF ImageLocationOfDrawer(this PointF drawerPt, PagNagDrawer drawer)
         {          
-            PointF newDrawerPt = drawerPt * (drawer.MScale) * (drawer.MTrans);
+            PointF newDrawerPt = drawerPt * drawer.MScale * drawer.MTrans;
             // Flips Y back, mirroring DrawerLocationOfImage.
             newDrawerPt.Y = drawer.ImageRect.Height - newDrawerPt.Y;
             return newDrawerPt;
